@@ -1006,10 +1006,10 @@ internal partial class LevelData : LevelBase
       // Each pair joins this level's cell with the reference level's cell at the same offset. The
       // pair is built from addresses, not from values read here. With no reference level, its
       // second pointer is null.
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
       // The 4764 pair goes first and the 5564 pair second, even though the second is built first.
       // Swapping the arguments would swap which table each half of the SpecialInfoObject reads.
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1023,8 +1023,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1038,8 +1038,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1053,8 +1053,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1068,8 +1068,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1083,8 +1083,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1098,8 +1098,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1113,8 +1113,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1128,8 +1128,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1143,8 +1143,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1158,8 +1158,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1173,8 +1173,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1188,8 +1188,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1203,8 +1203,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1218,8 +1218,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1233,8 +1233,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1248,8 +1248,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1263,8 +1263,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1278,8 +1278,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1293,8 +1293,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1308,8 +1308,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1323,8 +1323,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1338,8 +1338,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1353,8 +1353,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1368,8 +1368,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1383,8 +1383,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1399,8 +1399,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1415,8 +1415,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1430,8 +1430,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1445,8 +1445,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1460,8 +1460,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1476,8 +1476,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1492,8 +1492,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1507,8 +1507,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1522,8 +1522,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1537,8 +1537,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1552,8 +1552,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1568,8 +1568,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1584,8 +1584,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1599,8 +1599,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1614,8 +1614,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1629,8 +1629,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1645,8 +1645,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1661,8 +1661,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1676,8 +1676,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1691,8 +1691,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1706,8 +1706,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1722,8 +1722,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1738,8 +1738,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1753,8 +1753,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1768,8 +1768,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1783,8 +1783,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1799,8 +1799,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1815,8 +1815,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1830,8 +1830,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1845,8 +1845,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1861,8 +1861,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1876,8 +1876,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1892,8 +1892,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1907,8 +1907,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1922,8 +1922,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1938,8 +1938,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1954,8 +1954,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1969,8 +1969,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1984,8 +1984,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -1999,8 +1999,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2014,8 +2014,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2029,8 +2029,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2045,8 +2045,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2061,8 +2061,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2076,8 +2076,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2091,8 +2091,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2106,8 +2106,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2121,8 +2121,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2136,8 +2136,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2151,8 +2151,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2166,8 +2166,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2181,8 +2181,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2196,8 +2196,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2211,8 +2211,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2226,8 +2226,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2241,8 +2241,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2256,8 +2256,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2271,8 +2271,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2286,8 +2286,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2301,8 +2301,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2316,8 +2316,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 
@@ -2333,8 +2333,8 @@ internal partial class LevelData : LevelBase
       int baseLevel = *(int*) ((byte*) info + 760);
       int* baseSecond = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 5564) : null;
       int* baseFirst = baseLevel != 0 ? (int*) (slot * 4 + baseLevel + 4764) : null;
-      PointerPair second = new PointerPair((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
-      return new SpecialInfoObject(new PointerPair((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
+      IntCell second = new IntCell((int*) ((byte*) info + slot * 4 + 5564), baseSecond);
+      return new SpecialInfoObject(new IntCell((int*) ((byte*) info + slot * 4 + 4764), baseFirst), second);
     }
   }
 

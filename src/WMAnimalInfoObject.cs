@@ -14,6 +14,14 @@ class AnimalInfoObject : BaseClass
     public readonly IntCell _EatCount;
     public readonly IntCell _SexyCount;
 
+    public AnimalInfoObject(IntCell eatDelay, IntCell drinkDelay, IntCell eatCount, IntCell sexyCount)
+    {
+        _EatDelay = eatDelay;
+        _DrinkDelay = drinkDelay;
+        _EatCount = eatCount;
+        _SexyCount = sexyCount;
+    }
+
     [DefaultValue(0)]
     public string EatDelay
     {

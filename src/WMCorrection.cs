@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using LayoutEditor;
 
 /// <summary>
 /// Wraps one native text overlay record and reads or writes its fields at fixed byte offsets, so

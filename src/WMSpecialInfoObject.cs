@@ -12,6 +12,12 @@ class SpecialInfoObject : BaseClass
     public readonly IntCell _Price;
     public readonly IntCell _Count;
 
+    public SpecialInfoObject(IntCell price, IntCell count)
+    {
+        _Price = price;
+        _Count = count;
+    }
+
     [DefaultValue(0)]
     public string Price
     {

@@ -14,6 +14,14 @@ class TreeInfoObject : BaseClass
     public readonly IntCell _Hand;
     public readonly IntCell _Harvests;
 
+    public TreeInfoObject(IntCell water, IntCell bugs, IntCell hand, IntCell harvests)
+    {
+        _Water = water;
+        _Bugs = bugs;
+        _Hand = hand;
+        _Harvests = harvests;
+    }
+
     [DefaultValue(0)]
     public string Water
     {

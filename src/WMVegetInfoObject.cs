@@ -75,9 +75,16 @@ class VegetInfoObject : BaseClass
     public readonly IntCell _Hoe;
     public readonly IntCell _Hand;
 
+    public VegetInfoObject(IntCell water, IntCell hoe, IntCell hand)
+    {
+        _Water = water;
+        _Hoe = hoe;
+        _Hand = hand;
+    }
+
     /// <summary>
-    /// The cells can only be set by a constructor, and none is shown here, so they stay null and
-    /// Convert.ToString returns an empty string for each.
+    /// The cells are set only by the constructor, and each value is read through its cell, so the
+    /// parent level's value shows where this level's own cell is negative.
     /// </summary>
     [DefaultValue(0)]
     public string Water

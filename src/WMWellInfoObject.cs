@@ -13,6 +13,12 @@ class WellInfoObject : BaseClass
     public readonly FloatCell _BucketTime;
     public readonly IntCell _AnimationsCount;
 
+    public WellInfoObject(FloatCell bucketTime, IntCell animationsCount)
+    {
+        _BucketTime = bucketTime;
+        _AnimationsCount = animationsCount;
+    }
+
     [DefaultValue(0)]
     public string BucketTime
     {

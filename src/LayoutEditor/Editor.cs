@@ -443,6 +443,9 @@ namespace LayoutEditor
             NeedsForm.LevelInfo = info;
             NeedsForm.UpdateNeeds();
             lstNeeds.Items.Clear();
+            // The level and settings grids edit the same record, and show nothing without one.
+            LevelData.SelectedObject = info != null ? new global::LevelData { Info = (global::LevelInfo*)info } : null;
+            LevelGlobals.SelectedObject = info != null ? new global::LevelGlobals { Info = (global::LevelInfo*)info } : null;
             if (info != null)
             {
                 // Reads 200 consecutive ints starting at byte offset 3964 of the level info. Index
@@ -476,6 +479,60 @@ namespace LayoutEditor
                 if (item != null)
                 {
                     AddNeed(item, true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds one to the item's row in the needs list, making the row at 1 when there is none.
+        /// With store true, the record's count for the item's id goes up by one as well. A null
+        /// item, a stored id that no item has, adds nothing.
+        /// </summary>
+        private unsafe void AddNeed(NeedItem item, bool store)
+        {
+            if (item == null)
+            {
+                return;
+            }
+            ListViewItem row = null;
+            foreach (ListViewItem it in lstNeeds.Items)
+            {
+                if (((NeedItem)it.Tag).ID == item.ID)
+                {
+                    row = it;
+                    break;
+                }
+            }
+            if (row == null)
+            {
+                row = lstNeeds.Items.Add(item.Name);
+                row.Tag = item;
+                row.SubItems.Add("0");
+            }
+            row.SubItems[1].Text = Convert.ToString(int.Parse(row.SubItems[1].Text) + 1);
+            if (store)
+            {
+                *((int*)((byte*)NeedsForm.LevelInfo + 3964) + item.ID) += 1;
+            }
+        }
+
+        /// <summary>
+        /// Takes one from the selected row and from the record's count, and drops the row at 0.
+        /// </summary>
+        private unsafe void mnuRemove_Click(object sender, EventArgs e)
+        {
+            if (lstNeeds.SelectedItems.Count > 0)
+            {
+                ListViewItem row = lstNeeds.SelectedItems[0];
+                int count = int.Parse(row.SubItems[1].Text) - 1;
+                *((int*)((byte*)NeedsForm.LevelInfo + 3964) + ((NeedItem)row.Tag).ID) -= 1;
+                if (count > 0)
+                {
+                    row.SubItems[1].Text = Convert.ToString(count);
+                }
+                else
+                {
+                    lstNeeds.Items.Remove(row);
                 }
             }
         }
