@@ -37,6 +37,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")]
     public unsafe string _SpecialOrderTime
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7200))).ToString();
+        }
         set
         {
             // The -1 argument is passed to StringToDigit for every text field here.
@@ -47,6 +51,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Фон уровня")]
     public unsafe string LevelTime
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7204))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7204)), -1);
@@ -56,6 +64,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Фон уровня")] [MyDefaultValue("0")]
     public unsafe string MiniHelpTime
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7208))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7208)), -1);
@@ -65,6 +77,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string HareEatsCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7212))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7212)), -1);
@@ -77,6 +93,11 @@ partial class LevelBase : BaseClass
     [MyDefaultValue(false)] 
     public unsafe bool HareWild
     {
+        [return: MarshalAs(UnmanagedType.U1)]
+        get
+        {
+            return (*((int*)((byte*)Info + 7216))) != 0;
+        }
         [param: MarshalAs(UnmanagedType.U1)]
         set
         {
@@ -87,6 +108,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Поведение зверьков")] [MyDefaultValue("0")]
     public unsafe string HaresCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7220))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7220)), -1);
@@ -96,6 +121,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string HareDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7224))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7224)), -1);
@@ -105,6 +134,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string FoxesCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7228))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7228)), -1);
@@ -114,6 +147,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string FoxDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7232))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7232)), -1);
@@ -123,6 +160,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Поведение зверьков")] [MyDefaultValue("0")]
     public unsafe string RavensCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7236))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7236)), -1);
@@ -132,6 +173,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string RavenDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7240))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7240)), -1);
@@ -141,6 +186,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Поведение зверьков")] [MyDefaultValue("0")]
     public unsafe string CoyotesCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7244))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7244)), -1);
@@ -150,6 +199,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string CoyoteDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7248))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7248)), -1);
@@ -159,6 +212,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Поведение зверьков")] [MyDefaultValue("0")]
     public unsafe string CloudDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7252))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7252)), -1);
@@ -168,6 +225,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string FishDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7256))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7256)), -1);
@@ -177,6 +238,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string MolesCount
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7260))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7260)), -1);
@@ -186,6 +251,10 @@ partial class LevelBase : BaseClass
     [System.ComponentModel.Category("Поведение зверьков")] [MyDefaultValue("0")]
     public unsafe string MoleDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7264))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7264)), -1);
@@ -195,6 +264,10 @@ partial class LevelBase : BaseClass
     [MyDefaultValue("0")] [System.ComponentModel.Category("Поведение зверьков")]
     public unsafe string MoleProductDelay
     {
+        get
+        {
+            return (*((int*)((byte*)Info + 7268))).ToString();
+        }
         set
         {
             StringToDigit(value, ((int*)((byte*)Info + 7268)), -1);
@@ -207,6 +280,11 @@ partial class LevelBase : BaseClass
     [MyDefaultValue(false)]
     public unsafe bool Bugs
     {
+        [return: MarshalAs(UnmanagedType.U1)]
+        get
+        {
+            return (*((int*)((byte*)Info + 7272))) != 0;
+        }
         [param: MarshalAs(UnmanagedType.U1)]
         set
         {

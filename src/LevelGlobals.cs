@@ -3956,13 +3956,18 @@ internal class LevelGlobals : LevelBase
 	}
 
 	/// <summary>
-	/// There is no getter, so this class only writes grandWait and never reads it back.
-	/// MyDefaultValue is used on these entries instead of DefaultValue.
+	/// The getter reads grandWait back as text, and the setter writes it. MyDefaultValue is used on
+	/// these entries instead of DefaultValue.
 	/// </summary>
 	[Category("Grand")]
 	[MyDefaultValue("0")]
 	public unsafe string GrandWait
 	{
+		get
+		{
+			return Info->grandWait.ToString();
+		}
+
 		set
 		{
 			// The third argument is the int -1 here. The float fields below pass -1f instead.
@@ -3974,6 +3979,11 @@ internal class LevelGlobals : LevelBase
 	[MyDefaultValue("0")]
 	public unsafe string GrandBaseSpeed
 	{
+		get
+		{
+			return Info->grandBaseSpeed.ToString();
+		}
+
 		set
 		{
 			// -1f rather than -1: the literal's type selects the float form of StringToDigit,
@@ -3989,6 +3999,11 @@ internal class LevelGlobals : LevelBase
 	[Category("Anna")]
 	public unsafe string AnnaBaseSpeed
 	{
+		get
+		{
+			return Info->annaBaseSpeed.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->annaBaseSpeed, -1f);
@@ -4003,6 +4018,11 @@ internal class LevelGlobals : LevelBase
 	[MyDefaultValue("0")]
 	public unsafe string Combo2Price
 	{
+		get
+		{
+			return Info->combo2Price.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->combo2Price, -1);
@@ -4013,6 +4033,11 @@ internal class LevelGlobals : LevelBase
 	[Category("Mini Game")]
 	public unsafe string Combo3Price
 	{
+		get
+		{
+			return Info->combo3Price.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->combo3Price, -1);
@@ -4023,6 +4048,11 @@ internal class LevelGlobals : LevelBase
 	[Category("Mini Game")]
 	public unsafe string Combo4Price
 	{
+		get
+		{
+			return Info->combo4Price.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->combo4Price, -1);
@@ -4033,6 +4063,11 @@ internal class LevelGlobals : LevelBase
 	[MyDefaultValue("0")]
 	public unsafe string Combo5Price
 	{
+		get
+		{
+			return Info->combo5Price.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->combo5Price, -1);
@@ -4043,6 +4078,11 @@ internal class LevelGlobals : LevelBase
 	[MyDefaultValue("0")]
 	public unsafe string Combo6Price
 	{
+		get
+		{
+			return Info->combo6Price.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->combo6Price, -1);
@@ -4057,6 +4097,11 @@ internal class LevelGlobals : LevelBase
 	[Category]
 	public unsafe string MushroomDelay
 	{
+		get
+		{
+			return Info->mushroomDelay.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->mushroomDelay, -1);
@@ -4064,13 +4109,18 @@ internal class LevelGlobals : LevelBase
 	}
 
 	/// <summary>
-	/// This is setter-only like MushroomDelay, with the same -1 argument and the same unnamed
+	/// This reads and writes like MushroomDelay, with the same -1 argument and the same unnamed
 	/// category.
 	/// </summary>
 	[MyDefaultValue("0")]
 	[Category]
 	public unsafe string ChampignonsDelay
 	{
+		get
+		{
+			return Info->champignonsDelay.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->champignonsDelay, -1);
@@ -4081,6 +4131,11 @@ internal class LevelGlobals : LevelBase
 	[MyDefaultValue("0")]
 	public unsafe string FlowerDelay
 	{
+		get
+		{
+			return Info->flowerDelay.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->flowerDelay, -1);
@@ -4091,6 +4146,11 @@ internal class LevelGlobals : LevelBase
 	[Category]
 	public unsafe string FlowerDelay2
 	{
+		get
+		{
+			return Info->flowerDelay2.ToString();
+		}
+
 		set
 		{
 			StringToDigit(value, &Info->flowerDelay2, -1);

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using LayoutEditor;
 using Xunit;
 
@@ -83,5 +84,38 @@ public unsafe class LevelTests : IDisposable
         Info->baseInfo = (int)parent;
         Assert.Equal("5; 2; 6", Text(globals.PumpkinPlantInfo));
         Assert.Equal(2.5f.ToString() + "; 0", Text(globals.Well1Info));
+    }
+
+    [Fact]
+    public void SettingsAreReadBackAfterAnEditThroughTheGrid()
+    {
+        global::LevelGlobals globals = (global::LevelGlobals)editor.LevelGlobals.SelectedObject;
+        PropertyDescriptorCollection props = TypeDescriptor.GetProperties(globals);
+        props["LevelTime"].SetValue(globals, "300");
+        props["HareWild"].SetValue(globals, true);
+        props["GrandBaseSpeed"].SetValue(globals, "1.5");
+        props["FlowerDelay2"].SetValue(globals, "12");
+        Assert.Equal(new object[] { "300", true, 1.5f.ToString(), "12" },
+            new[] { "LevelTime", "HareWild", "GrandBaseSpeed", "FlowerDelay2" }.Select(name => props[name].GetValue(globals)));
+        Assert.Equal(new[] { 300, 1 }, new[] { *(int*)(record + 7204), *(int*)(record + 7216) });
+        Assert.Equal(12, Info->flowerDelay2);
+
+        props["LevelTime"].SetValue(globals, "");
+        props["GrandBaseSpeed"].SetValue(globals, "");
+        Assert.Equal(-1, *(int*)(record + 7204));
+        Assert.Equal(-1f, Info->grandBaseSpeed);
+    }
+
+    [Fact]
+    public void SetDefaultValueChangesTheDefaultALevelSettingReports()
+    {
+        global::LevelData data = (global::LevelData)editor.LevelData.SelectedObject;
+        *(int*)(record + 7264) = 45;
+        data.SetDefaultValue("MoleDelay", "45");
+        // A descriptor keeps the default it first reads, so this one is asked only after the change.
+        PropertyDescriptor moleDelay = TypeDescriptor.GetProperties(typeof(LevelBase))["MoleDelay"];
+        Assert.False(moleDelay.ShouldSerializeValue(data));
+        *(int*)(record + 7264) = 0;
+        Assert.True(moleDelay.ShouldSerializeValue(data));
     }
 }
