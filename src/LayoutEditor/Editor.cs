@@ -486,7 +486,7 @@ namespace LayoutEditor
         /// <summary>
         /// Adds one to the item's row in the needs list, making the row at 1 when there is none.
         /// With store true, the record's count for the item's id goes up by one as well. A null
-        /// item, a stored id that no item has, adds nothing.
+        /// item, GetNeed's answer for a stored id that no item has, adds nothing.
         /// </summary>
         private unsafe void AddNeed(NeedItem item, bool store)
         {
