@@ -196,11 +196,13 @@ namespace LayoutEditor
                 {
                     CorrectionObject obj = n2[i].Tag as CorrectionObject;
                     // Clones are shown so the master nodes stay in their own tree. The recursive
-                    // call then prunes each clone's children against the master.
+                    // call first prunes each clone's children against the master, so a hidden
+                    // element still comes in when a child of it stays visible.
                     TreeNode node = n2[i].Clone() as TreeNode;
+                    EndUpdate(node.Nodes, n2[i].Nodes);
                     if (obj != null)
                     {
-                        if (obj.Visible)
+                        if (obj.Visible || node.Nodes.Count > 0)
                         {
                             add.Add(node);
                         }
@@ -209,7 +211,6 @@ namespace LayoutEditor
                     {
                         add.Add(node);
                     }
-                    EndUpdate(node.Nodes, n2[i].Nodes);
                 }
             }
             for (int i = 0; i < add.Count; ++i)

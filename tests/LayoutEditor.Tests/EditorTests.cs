@@ -83,6 +83,14 @@ public unsafe class EditorTests : IDisposable
         editor.SetCorrectionVisible("Coin");
         editor.EndUpdate();
         Assert.Equal(new[] { "Coin" }, Names(tree.Nodes));
+
+        // A hidden element that is not shown yet still brings its visible child in.
+        editor.BeginUpdate();
+        editor.AddCorrection("Hud", NewCorrection(-1));
+        editor.SetCorrectionVisible("Hud\\Hidden");
+        editor.EndUpdate();
+        Assert.Equal(new[] { "Hud" }, Names(tree.Nodes));
+        Assert.Equal(new[] { "Hidden" }, Names(tree.Nodes[0].Nodes));
     }
 
     [Fact]
@@ -163,5 +171,6 @@ public unsafe class EditorTests : IDisposable
         menu["mnuRemove"].PerformClick();
         Assert.Empty(list.Items);
         Assert.Equal(new[] { 0, 0, 3 }, new[] { counts[7], counts[9], counts[150] });
+
     }
 }
