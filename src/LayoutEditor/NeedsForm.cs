@@ -190,6 +190,7 @@ namespace LayoutEditor
 					lstNeeds.Items.Add(new NeedItem("WineBuilding", LevelInfo->WineBuilding));
 					lstNeeds.Items.Add(new NeedItem("YoughurtBuilding", LevelInfo->YoughurtBuilding));
 					lstNeeds.Items.Add(new NeedItem("Shelve", LevelInfo->Shelve));
+					lstNeeds.Items.Add(new NeedItem("MotorBoard", LevelInfo->MotorBoard));
 					lstNeeds.Items.Add(new NeedItem("GirlBoots_025", LevelInfo->GirlBoots_025));
 					lstNeeds.Items.Add(new NeedItem("GirlBoots_050", LevelInfo->GirlBoots_050));
 					lstNeeds.Items.Add(new NeedItem("GirlBoots_075", LevelInfo->GirlBoots_075));

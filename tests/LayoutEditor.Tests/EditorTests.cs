@@ -172,5 +172,10 @@ public unsafe class EditorTests : IDisposable
         Assert.Empty(list.Items);
         Assert.Equal(new[] { 0, 0, 3 }, new[] { counts[7], counts[9], counts[150] });
 
+        // Every item of the record is offered, the motor board too.
+        info->MotorBoard = 11;
+        counts[11] = 1;
+        editor.UpdateNeeds(info);
+        Assert.Equal("MotorBoard", list.Items[0].Text);
     }
 }
