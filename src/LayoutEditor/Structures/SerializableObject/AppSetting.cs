@@ -118,10 +118,7 @@ namespace LayoutEditor.Structures.SerializableObject
 
         public bool TransAffectHierarchy
         {
-            // The getter returns the stored value XOR the flip flag, so with
-            // TransAffectsChildrenFlip true a stored true reads back as false; reading and writing
-            // back can therefore toggle the stored field.
-            get { return _transAffectHierarchy ^ _transAffectsChildrenFlip; }
+            get { return _transAffectHierarchy; }
             set { _transAffectHierarchy = value;NotifyChages_(); }
         }
 
