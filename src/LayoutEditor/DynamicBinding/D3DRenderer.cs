@@ -453,8 +453,8 @@ namespace LayoutEditor.DynamicBinding {
         int iStartIndex = 0, iDrawTaskIndex = 0;
 
         // The shared vertex buffer holds 3000 vertices, so the queued vertices are uploaded in
-        // chunks of that size; each chunk is drawn before the next overwrites the buffer. Example:
-        // 7000 queued vertices take three passes, starting at 0, 3000 and 6000.
+        // chunks of up to that size; each chunk is drawn before the next overwrites the buffer, and
+        // the next chunk starts at the first vertex of the first task not drawn yet.
         while(iStartIndex < _vtxSet.Count) {
           CustomVertex.PositionColoredTextured[] vertexSet =
             (CustomVertex.PositionColoredTextured[])_vertexBufferRect.Lock(0, 0);
@@ -467,10 +467,12 @@ namespace LayoutEditor.DynamicBinding {
           for(;
             iDrawTaskIndex < _drawTaskSet.Count; ++iDrawTaskIndex) {
             DrawTask drawTask = _drawTaskSet[iDrawTaskIndex];
-            // A task whose first vertex lies past the current chunk waits for the next pass;
-            // iDrawTaskIndex is kept across passes so no task is drawn twice. A task whose
-            // vertices straddle the chunk end is still drawn from this chunk.
-            if (drawTask.Index >= iStartIndex + vertexSet.Length) {
+            // A task whose vertices run past the current chunk, up to the next task's first
+            // vertex, waits for the next pass; iDrawTaskIndex is kept across passes so no task is
+            // drawn twice.
+            int iEndIndex = (iDrawTaskIndex + 1 < _drawTaskSet.Count) ?
+              _drawTaskSet[iDrawTaskIndex + 1].Index : _vtxSet.Count;
+            if (iEndIndex > iStartIndex + vertexSet.Length) {
               break;
             }
 
@@ -482,7 +484,8 @@ namespace LayoutEditor.DynamicBinding {
             drawTask.RestoreSteteAfterDraw();
           }
 
-          iStartIndex += vertexSet.Length;
+          iStartIndex = (iDrawTaskIndex < _drawTaskSet.Count) ?
+            _drawTaskSet[iDrawTaskIndex].Index : _vtxSet.Count;
         }
 
         _vtxSet.Clear();
