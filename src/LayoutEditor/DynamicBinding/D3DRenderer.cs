@@ -45,14 +45,14 @@ namespace LayoutEditor.DynamicBinding {
           device.SetTexture(0, _texture);
           device.SetTexture(1, _texture);
 
-          // Without a texture, stage 0 selects the texture argument on its own.
+          // Without a texture, stage 0 selects the constant white blend colour on its own.
           if (_texture == null) {
             device.TextureState[0].ConstantColor = _whiteColor;
-            device.TextureState[0].ColorOperation = TextureOperation.SelectArg1;
+            device.TextureState[0].ColorOperation = TextureOperation.SelectArg2;
             device.TextureState[0].ColorArgument1 = TextureArgument.TextureColor;
             device.TextureState[0].ColorArgument2 = TextureArgument.Constant;
 
-            device.TextureState[0].AlphaOperation = TextureOperation.SelectArg1;
+            device.TextureState[0].AlphaOperation = TextureOperation.SelectArg2;
             device.TextureState[0].AlphaArgument1 = TextureArgument.TextureColor;
             device.TextureState[0].AlphaArgument2 = TextureArgument.Constant;
           }
@@ -333,9 +333,9 @@ namespace LayoutEditor.DynamicBinding {
         BlendCaps blendCaps       = caps.SourceBlendCaps;
         TextureOperationCaps tocs = caps.TextureOperationCaps;
 
-        // The stage chain in TextureEnviromentData needs at least 4 blend stages and these
+        // The stage chain in TextureEnviromentData needs at least 5 blend stages and these
         // operations, so a device without them is refused.
-        if (caps.MaxTextureBlendStages < 4  ||
+        if (caps.MaxTextureBlendStages < 5  ||
           !(blendCaps.SupportsBlendFactor)  ||
           !(tocs.SupportsAdd)               ||
           !(tocs.SupportsLerp)              ||
@@ -1066,8 +1066,11 @@ namespace LayoutEditor.DynamicBinding {
       }
 
       if (_d3dDevice != null) {
-        // The vertex buffer and textures are disposed before the device that owns them.
-        _vertexBufferRect.Dispose();
+        // The vertex buffer and textures are disposed before the device that owns them; a device
+        // refused by the capability check has no vertex buffer yet.
+        if (_vertexBufferRect != null) {
+          _vertexBufferRect.Dispose();
+        }
         foreach(Texture texture in _bitmapTextureMap.Values) {
           texture.Dispose();
         }
